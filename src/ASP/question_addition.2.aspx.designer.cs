@@ -451,12 +451,12 @@ namespace ASP
             #line default
             
             #line 178 "..\..\questionmod\question_addition.aspx"
-            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Width", "100px");
+            ((object)@__ctrl as global::System.Web.UI.IAttributeAccessor)?.SetAttribute("Width", "100px");
             
             #line default
             
             #line 179 "..\..\questionmod\question_addition.aspx"
-            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "height: auto;\r\n                                    margin-left: -490px;");
+            ((object)@__ctrl as global::System.Web.UI.IAttributeAccessor)?.SetAttribute("style", "height: auto;\r\n                                    margin-left: -490px;");
             
             #line default
             return @__ctrl;
@@ -868,12 +868,12 @@ namespace ASP
             #line default
             
             #line 85 "..\..\questionmod\question_addition.aspx"
-            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Width", "100px");
+            ((object)@__ctrl as global::System.Web.UI.IAttributeAccessor)?.SetAttribute("Width", "100px");
             
             #line default
             
             #line 96 "..\..\questionmod\question_addition.aspx"
-            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "height: auto;");
+            ((object)@__ctrl as global::System.Web.UI.IAttributeAccessor)?.SetAttribute("style", "height: auto;");
             
             #line default
             return @__ctrl;

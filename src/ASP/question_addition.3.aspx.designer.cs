@@ -2,7 +2,6 @@ namespace ASP {
     using System;
     
     
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class questionmod_question_addition_aspx : Question_addition, System.Web.IHttpHandler {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

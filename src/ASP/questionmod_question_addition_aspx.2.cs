@@ -478,9 +478,8 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "cannot_insert_div";
             @__ctrl.Visible = false;
-            // This style lists height twice. In CSS the later declaration wins, so the overlay is
-            // 100em tall.
-            @__ctrl.Attributes["style"] = "height: 100%; z-index: 1000;\r\n            width: 100%; background-color: rgba(54, 25, 25, .2); position: absolute; top: 0;\r\n            left: 0px; height: 100em;";
+            // The overlay is 100em tall.
+            @__ctrl.Attributes["style"] = "z-index: 1000;\r\n            width: 100%; background-color: rgba(54, 25, 25, .2); position: absolute; top: 0;\r\n            left: 0px; height: 100em;";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
             System.Web.UI.WebControls.ImageButton __ctrl0;
