@@ -41,7 +41,7 @@ namespace QuestionBank.Tests
         {
             var college = TestDb.College("Cells");
             var page = OpenImport(college);
-            Assert.Contains("Cells", page.Text("lbl_header"));
+            Assert.Equal("Cells", page.Text("lbl_header"));
 
             page.PostFile("FileUpload1", "questions.xlsx", Xlsx(
                 new[] { "Objective", "1", "Pick the primes", "2;4;5", "1,3", "2", "Easy" },

@@ -193,7 +193,7 @@ namespace QuestionBank.Tests
     {
         public static readonly string ConnectionString = Environment.GetEnvironmentVariable("QB_DB")
             ?? "Host=127.0.0.1;Port=5432;Database=questionbank;Username=questionbank;Password=questionbank";
-        private static int next = (int)(DateTime.UtcNow.Ticks / TimeSpan.TicksPerSecond % 100000) * 10;
+        private static int next = (int)(DateTime.UtcNow.Ticks / TimeSpan.TicksPerMillisecond % 10000000) * 100;
 
         /// <summary>A number no other test run has used (codes of the rows a test makes).</summary>
         public static int Unique()

@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
@@ -231,11 +230,8 @@ namespace QuestionBank.Tests
             foreach (var path in new[] { (string)q[8], left })
             {
                 Assert.Matches("^~/QuestionImages/\\w+\\.png$", path);
-                Assert.True(File.Exists(Path.Combine(WebRoot, path.Substring(2))), path);
+                Assert.Equal(Png, new System.Net.Http.HttpClient().GetByteArrayAsync(PageSession.BaseUrl + path.Substring(1)).Result);
             }
         }
-
-        private static readonly string WebRoot = Path.GetFullPath(Path.Combine(
-            Path.GetDirectoryName(typeof(QuestionMasterTests).Assembly.Location), "../../../../../src/completemodule"));
     }
 }

@@ -16,7 +16,7 @@ public partial class Question_addition
         {
             TopicNo = RowTopicNo(sender);
             DataRow unit = QuestionBankDb.Table("SELECT unit_name, is_completed FROM syllabus_unit WHERE topic_no = @p0", TopicNo).Rows[0];
-            lbl_header.Text = "Import questions for " + unit["unit_name"];
+            lbl_header.Text = (string)unit["unit_name"];
             cb_iscomplet.Checked = (bool)unit["is_completed"];
             lbl_alert1.Visible = false;
             Browsefile_div.Visible = true;

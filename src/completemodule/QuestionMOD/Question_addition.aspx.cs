@@ -332,6 +332,15 @@ public partial class Question_addition : System.Web.UI.Page
         }
     }
 
+    /// <summary>
+    /// Mono's writer indents the text of a multi-line text box by a tab after its line break, which a
+    /// browser keeps as part of the text (one more tab on each postback); this writer indents with nothing.
+    /// </summary>
+    protected override HtmlTextWriter CreateHtmlTextWriter(System.IO.TextWriter tw)
+    {
+        return new HtmlTextWriter(tw, "");
+    }
+
     /// <summary>Shows an unexpected failure in divPopErr.</summary>
     protected void ShowError(Exception ex)
     {

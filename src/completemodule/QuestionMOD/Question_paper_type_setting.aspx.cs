@@ -115,7 +115,7 @@ public partial class Question_paper_type_setting : System.Web.UI.Page
                 sheet.Cells[r, AvailableColumn].Text = types.Rows[r]["available"].ToString();
                 sheet.Cells[r, CountColumn].Locked = false;
             }
-            Layout(FpSpread2, 0, "S.No", "Question", "Level", "Answer");
+            Layout(FpSpread2, 0);
             ChosenRow = -1;
             objective_check.Visible = true;
         }
