@@ -1,8 +1,4 @@
-using System;
-
+/// <summary>The question bank's master page: the form with the head and MainContent placeholders.</summary>
 public partial class QuestionBankSubSiteMaster : System.Web.UI.MasterPage
 {
-    protected void Page_Load(object sender, EventArgs e)
-    {
-    }
 }
