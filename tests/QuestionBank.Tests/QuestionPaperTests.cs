@@ -112,7 +112,7 @@ namespace QuestionBank.Tests
             Assert.Equal(2, Regex.Matches(paper, "\\(a\\) Right \\d").Count);
             Assert.Equal(2, Regex.Matches(paper, "\\(b\\) Wrong \\d").Count);
             Assert.DoesNotContain("Answer:", paper);
-            Assert.Contains("printQuestionPaper();", page.Html);
+            Assert.Contains("window.addEventListener('load', function () { printQuestionPaper(); theForm = document.getElementById('ctl00_form1'); });", page.Html);
         }
 
         [Fact]

@@ -255,7 +255,7 @@ public partial class Question_paper_type_setting : System.Web.UI.Page
             }
             questionPaper.InnerHtml = paper.ToString();
             questionPaper.Visible = true;
-            ScriptManager.RegisterStartupScript(this, GetType(), "printQuestionPaper", "printQuestionPaper();", true);
+            ScriptManager.RegisterStartupScript(this, GetType(), "printQuestionPaper", "window.addEventListener('load', function () { printQuestionPaper(); theForm = document.getElementById('" + Form.ClientID + "'); });", true);
         }
         catch (Exception ex)
         {
