@@ -64,8 +64,8 @@ public static class QuestionImport
             return "Unknown objective type \"" + type + "\"";
         if (q.Text == "")
             return "The question is empty";
-        if (!decimal.TryParse(marks, NumberStyles.Number, CultureInfo.InvariantCulture, out q.Marks) || q.Marks <= 0)
-            return "Marks must be a positive number";
+        if (!decimal.TryParse(marks, NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out q.Marks) || q.Marks <= 0 || q.Marks > 999.99m)
+            return "Marks must be a positive number up to 999.99";
         q.Level = Array.FindIndex(QuestionEntry.LevelNames, n => n.Equals(level, StringComparison.OrdinalIgnoreCase));
         if (q.Level < 0)
             return "Level must be Easy, Medium, Difficult or Hard";

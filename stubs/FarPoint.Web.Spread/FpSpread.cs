@@ -382,6 +382,8 @@ namespace FarPoint.Web.Spread
                         writer.AddAttribute(HtmlTextWriterAttribute.Type, "text");
                         writer.AddAttribute(HtmlTextWriterAttribute.Name, CellName(r, c));
                         writer.AddAttribute(HtmlTextWriterAttribute.Value, cell.Text);
+                        // Enter ends the edit; it must not submit the form through the page's first button.
+                        writer.AddAttribute("onkeydown", "return event.keyCode != 13;");
                         writer.RenderBeginTag(HtmlTextWriterTag.Input);
                         writer.RenderEndTag();
                     }

@@ -133,6 +133,9 @@ namespace QuestionBank.Tests
             page.PostBack(page.Name("cb_imagqstn"));
             page.Set("txt_questionname", "Explain photosynthesis.");
             page.Set("txt_answer", "Plants make food from light.");
+            page.Click("btn_Savequestion");
+            Assert.Equal("Please choose the image", page.Text("lbl_alert"));
+            Assert.Empty(TestDb.Rows("SELECT 1 FROM question WHERE topic_no = @p0", topic));
             page.PostFile("img_uplod", "leaf.png", new byte[] { 137, 80, 78, 71 }, "btn_Savequestion");
 
             Assert.Equal("Question saved", page.Text("lbl_alert"));

@@ -108,14 +108,15 @@ namespace QuestionBank.Tests
 
             page.PostFile("FileUpload1", "questions.xlsx", Xlsx(
                 new[] { "Objective", "4", "Good", "", "False", "1", "Easy" },
-                new[] { "Objective", "4", "Bad marks", "", "False", "x", "Easy" },
+                new[] { "Objective", "4", "Comma marks", "", "False", "1,5", "Easy" },
+                new[] { "Objective", "4", "Too many marks", "", "False", "1000", "Easy" },
                 new[] { "Objective", "6", "A paragraph", "", "", "1", "Easy" },
                 new[] { "Objective", "1", "No such option", "a;b", "3", "1", "Easy" },
                 new[] { "Descriptive", "", "Good too", "", "", "1", "Medium" }), "ImageButton1", imageButton: true);
 
             Assert.Equal("2 question(s) imported", page.Text("lbl_upload_suc"));
-            Assert.Equal(new[] { "Row 3: Marks must be a positive number", "Row 4: Paragraph questions are entered on the page, not imported",
-                "Row 5: The answer \"3\" names no option" }, page.Text("txt_cannotinsert").Split('\n').Select(l => l.Trim()).ToArray());
+            Assert.Equal(new[] { "Row 3: Marks must be a positive number up to 999.99", "Row 4: Marks must be a positive number up to 999.99",
+                "Row 5: Paragraph questions are entered on the page, not imported", "Row 6: The answer \"3\" names no option" }, page.Text("txt_cannotinsert").Split('\n').Select(l => l.Trim()).ToArray());
             Assert.Equal(2, Stored(college.Topics[0]).Length);
             page.ClickImage("ImageButton3");
             Assert.False(page.Has("txt_cannotinsert"));

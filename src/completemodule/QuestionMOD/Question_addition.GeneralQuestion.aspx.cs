@@ -229,6 +229,8 @@ public partial class Question_addition
             return "Please add a mark";
         if (question.Level < 0)
             return "Please select the level";
+        if (cb_imagqstn.Checked && !img_uplod.HasFile)
+            return "Please choose the image";
         if (rb_discript.Checked)
         {
             question.Kind = 'D';
