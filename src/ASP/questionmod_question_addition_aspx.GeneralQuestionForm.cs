@@ -155,7 +155,6 @@ public partial class questionmod_question_addition_aspx : Question_addition, Sys
     
     public void __DataBinding__control34(object sender, System.EventArgs e) {
         global::System.Web.UI.WebControls.Label __ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
-        global::System.Web.UI.IDataItemContainer Container = ((global::System.Web.UI.IDataItemContainer)(__ctrl.BindingContainer));
         __ctrl.Text = System.Convert.ToString(this.Eval("Sno"), global::System.Globalization.CultureInfo.CurrentCulture);
     }
 

@@ -1743,7 +1743,6 @@ namespace ASP {
         /// </summary>
         public void __DataBinding__control22(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             
             #line 437 "D:\GIT_HUB_VS\Flutter\SmartCollege\SmartCollege\questionmod\question_addition.aspx"
             // Convert.ToString turns a null into an empty string, so a row with no Sno value shows
@@ -1822,7 +1821,7 @@ namespace ASP {
             
             #line 432 "D:\GIT_HUB_VS\Flutter\SmartCollege\SmartCollege\questionmod\question_addition.aspx"
             // RGB 12, 166, 202 is hex 0C, A6, CA, the same #0CA6CA used for the popup borders.
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             
             #line default
             #line hidden
@@ -1956,7 +1955,7 @@ namespace ASP {
             #line hidden
             
             #line 437 "D:\GIT_HUB_VS\Flutter\SmartCollege\SmartCollege\questionmod\question_addition.aspx"
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             
             #line default
             #line hidden
@@ -2016,7 +2015,6 @@ namespace ASP {
         /// </summary>
         public void __DataBinding__control29(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             
             #line 466 "D:\GIT_HUB_VS\Flutter\SmartCollege\SmartCollege\questionmod\question_addition.aspx"
             target.Text = System.Convert.ToString(this.Eval("orderkey"), System.Globalization.CultureInfo.CurrentCulture);
@@ -2148,7 +2146,7 @@ namespace ASP {
             #line hidden
             
             #line 464 "D:\GIT_HUB_VS\Flutter\SmartCollege\SmartCollege\questionmod\question_addition.aspx"
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             
             #line default
             #line hidden

@@ -242,8 +242,6 @@ namespace ASP {
         public void __DataBinding__control92(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            System.Object Container;
-            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             // Eval reads the row's current data item, so it works only while the row is data
             // binding. The bound source must carry a "Sno" field or property, or binding throws. A
             // null or DBNull value leaves the label empty.
@@ -277,7 +275,7 @@ namespace ASP {
             // FromArgb with three components gives an opaque colour: red 12, green 166, blue 202,
             // which is 0x0C, 0xA6, 0xCA. That is the same #0CA6CA used for the marks dialog
             // border.
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             // The 40px header width matches the 40px width of the S.No label.
             @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(40, System.Web.UI.WebControls.UnitType.Pixel);
@@ -317,7 +315,7 @@ namespace ASP {
             // is extracted by two-way binding.
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control95), null);
             @__ctrl.HeaderText = "Option";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
@@ -354,7 +352,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control98), null);
             @__ctrl.HeaderText = "Select Answer";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }

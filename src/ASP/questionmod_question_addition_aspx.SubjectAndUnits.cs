@@ -351,7 +351,6 @@ namespace ASP {
         
         public void @__DataBinding__control5(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label target = ((global::System.Web.UI.WebControls.Label)(sender));
-            global::System.Web.UI.IDataItemContainer Container = ((global::System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = global::System.Convert.ToString(this.Eval("Sno"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -397,7 +396,6 @@ namespace ASP {
         
         public void @__DataBinding__control9(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label target = ((global::System.Web.UI.WebControls.Label)(sender));
-            global::System.Web.UI.IDataItemContainer Container = ((global::System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = global::System.Convert.ToString(this.Eval("Unit"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -416,7 +414,6 @@ namespace ASP {
         
         public void @__DataBinding__control10(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label target = ((global::System.Web.UI.WebControls.Label)(sender));
-            global::System.Web.UI.IDataItemContainer Container = ((global::System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = global::System.Convert.ToString(this.Eval("Topic_No"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
