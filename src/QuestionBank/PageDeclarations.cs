@@ -1,6 +1,6 @@
 namespace ASP
 {
-    // Bare declarations of the batch's other pages, so that the first commit's
+    // Bare declarations of the batch's other pages, so that the page's
     // FastObjectFactory builds. question_paper_type_setting.aspx is compiled by the host
     // from its markup at run time; cam_calculation_settings_new belongs to another module.
     // Nothing relies on these classes.

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace QuestionBank.Tests
 {
-    /// <summary>Question Addition: adding a General question in Add_questiontype, with its marks list (jobs 3.5 and 3.4).</summary>
+    /// <summary>Question Addition: adding a General question in Add_questiontype, with its marks list.</summary>
     public class GeneralQuestionTests
     {
         /// <summary>A new college with a subject unit "U1" and a General unit; the form opened for the General unit.</summary>

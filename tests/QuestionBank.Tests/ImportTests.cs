@@ -6,7 +6,7 @@ using Xunit;
 
 namespace QuestionBank.Tests
 {
-    /// <summary>Question Addition: importing a unit's questions from Excel, and the import layout (jobs 3.6 and 3.7).</summary>
+    /// <summary>Question Addition: importing a unit's questions from Excel, and the import layout.</summary>
     public class ImportTests
     {
         private static readonly string[] Header = { "Question Type", "Objective Type", "Question", "Options", "Answer", "Marks", "Level" };

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace QuestionBank.Tests
 {
-    /// <summary>Question Addition: choosing the class and subject, and Go (jobs 3.1 and 3.2).</summary>
+    /// <summary>Question Addition: choosing the class and subject, and Go.</summary>
     public class QuestionAdditionFilterTests
     {
         private static readonly string[] Lists = { "ddl_collegename", "ddlbatch", "ddldegree", "ddlbranch", "ddlsem", "ddlsec", "ddlsubject" };

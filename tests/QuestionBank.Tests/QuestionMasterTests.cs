@@ -5,7 +5,7 @@ using Xunit;
 
 namespace QuestionBank.Tests
 {
-    /// <summary>Question Addition: the Question Master popup of a subject unit and its marks list (jobs 3.3 and 3.4).</summary>
+    /// <summary>Question Addition: the Question Master popup of a subject unit and its marks list.</summary>
     public class QuestionMasterTests
     {
         private static readonly byte[] Png = System.Convert.FromBase64String(
